@@ -2,6 +2,169 @@ namespace AxBARCODELib {
     
     
     /// <summary>
+    ///AxBarcode: the Windows Forms host of the barcode control (BarcodeClass's CLSID)
+    ///</summary>
+    public class AxBarcode : System.Windows.Forms.AxHost {
+        
+        private BARCODELib._DBarcode ocx;
+        
+        private AxBarcodeEventMulticaster eventMulticaster;
+        
+        private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
+        
+        public AxBarcode() : 
+                base("74ee4984-8a4e-11d0-aef4-444553540000") {
+        }
+        
+        public virtual string Data {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Data", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Data;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Data", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Data = value;
+            }
+        }
+        
+        public virtual BARCODELib.enumBarcodeType BarcodeType {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BarcodeType", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.BarcodeType;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BarcodeType", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.BarcodeType = value;
+            }
+        }
+        
+        public virtual BARCODELib.enumModulBreite ModulBreite {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModulBreite", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.ModulBreite;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ModulBreite", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.ModulBreite = value;
+            }
+        }
+        
+        public virtual bool Klartext {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Klartext", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Klartext;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Klartext", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Klartext = value;
+            }
+        }
+        
+        public event System.EventHandler ClickEvent;
+        
+        public event System.EventHandler DblClick;
+        
+        public event _DBarcodeEvents_KeyDownEventHandler KeyDownEvent;
+        
+        public event _DBarcodeEvents_KeyPressEventHandler KeyPressEvent;
+        
+        public event _DBarcodeEvents_KeyUpEventHandler KeyUpEvent;
+        
+        public event _DBarcodeEvents_MouseDownEventHandler MouseDownEvent;
+        
+        public event _DBarcodeEvents_MouseMoveEventHandler MouseMoveEvent;
+        
+        public event _DBarcodeEvents_MouseUpEventHandler MouseUpEvent;
+        
+        public event System.EventHandler Changed;
+        
+        protected override void CreateSink() {
+            this.eventMulticaster = new AxBarcodeEventMulticaster(this);
+            this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(BARCODELib._DBarcodeEvents));
+        }
+        
+        protected override void DetachSink() {
+            if ((this.cookie != null)) {
+                this.cookie.Disconnect();
+            }
+        }
+        
+        protected override void AttachInterfaces() {
+            this.ocx = ((BARCODELib._DBarcode)(this.GetOcx()));
+        }
+        
+        internal void RaiseOnClickEvent(object sender, System.EventArgs e) {
+            if ((this.ClickEvent != null)) {
+                this.ClickEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnDblClick(object sender, System.EventArgs e) {
+            if ((this.DblClick != null)) {
+                this.DblClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyDownEvent(object sender, _DBarcodeEvents_KeyDownEvent e) {
+            if ((this.KeyDownEvent != null)) {
+                this.KeyDownEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyPressEvent(object sender, _DBarcodeEvents_KeyPressEvent e) {
+            if ((this.KeyPressEvent != null)) {
+                this.KeyPressEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyUpEvent(object sender, _DBarcodeEvents_KeyUpEvent e) {
+            if ((this.KeyUpEvent != null)) {
+                this.KeyUpEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseDownEvent(object sender, _DBarcodeEvents_MouseDownEvent e) {
+            if ((this.MouseDownEvent != null)) {
+                this.MouseDownEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseMoveEvent(object sender, _DBarcodeEvents_MouseMoveEvent e) {
+            if ((this.MouseMoveEvent != null)) {
+                this.MouseMoveEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseUpEvent(object sender, _DBarcodeEvents_MouseUpEvent e) {
+            if ((this.MouseUpEvent != null)) {
+                this.MouseUpEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnChanged(object sender, System.EventArgs e) {
+            if ((this.Changed != null)) {
+                this.Changed(sender, e);
+            }
+        }
+    }
+
+    /// <summary>
     ///_DBarcodeEvents_KeyDownEventArgs
     ///</summary>
     public class _DBarcodeEvents_KeyDownEvent
@@ -58,6 +221,72 @@ namespace AxBARCODELib {
         {
             this.keyCode = keyCode;
             this.shift = shift;
+        }
+    }
+
+    /// <summary>
+    ///_DBarcodeEvents_MouseDownEventArgs
+    ///</summary>
+    public class _DBarcodeEvents_MouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        /// <summary>
+        ///_DBarcodeEvents_MouseDownEventArgs Constructor
+        ///</summary>
+        public _DBarcodeEvents_MouseDownEvent(short button, short shift, int x, int y) 
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    ///_DBarcodeEvents_MouseMoveEventArgs
+    ///</summary>
+    public class _DBarcodeEvents_MouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        /// <summary>
+        ///_DBarcodeEvents_MouseMoveEventArgs Constructor
+        ///</summary>
+        public _DBarcodeEvents_MouseMoveEvent(short button, short shift, int x, int y) 
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    /// <summary>
+    ///_DBarcodeEvents_MouseUpEventArgs
+    ///</summary>
+    public class _DBarcodeEvents_MouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        /// <summary>
+        ///_DBarcodeEvents_MouseUpEventArgs Constructor
+        ///</summary>
+        public _DBarcodeEvents_MouseUpEvent(short button, short shift, int x, int y) 
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
         }
     }
 

@@ -62,5 +62,55 @@ namespace BARCODELib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		public virtual extern void AboutBox();
+		// No DispId: bound by name, as in _DBarcode
+		public virtual extern string Data
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+		public virtual extern enumBarcodeType BarcodeType
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		public virtual extern enumModulBreite ModulBreite
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		public virtual extern bool Klartext
+		{
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+			set;
+		}
+		// _DBarcodeEvents_Event
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_ClickEventHandler Click;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_DblClickEventHandler DblClick;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_KeyDownEventHandler KeyDown;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_KeyPressEventHandler KeyPress;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_KeyUpEventHandler KeyUp;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_MouseDownEventHandler MouseDown;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_MouseMoveEventHandler MouseMove;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_MouseUpEventHandler MouseUp;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event _DBarcodeEvents_ChangedEventHandler Changed;
 	}
 }

@@ -71,5 +71,21 @@ namespace BARCODELib
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		[DispId(-552)]
 		void AboutBox();
+
+		// The files give no DispIds for these properties, so they have none: the runtime binds
+		// them by name through IDispatch.
+		string Data
+		{
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		enumBarcodeType BarcodeType { get; set; }
+
+		enumModulBreite ModulBreite { get; set; }
+
+		bool Klartext { get; set; }
 	}
 }

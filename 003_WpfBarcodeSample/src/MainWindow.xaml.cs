@@ -74,6 +74,11 @@ namespace WpfBarcodeSample
             wh.Child = _barcode1;
         }
 
+        // Window loaded; the combo boxes set their own defaults when they load
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+        }
+
         // Update / render the barcode
         private void Button_Click(object sender, RoutedEventArgs e)
         {
