@@ -72,8 +72,8 @@ namespace BARCODELib
 		[DispId(-552)]
 		void AboutBox();
 
-		// The files give no DispIds for these properties, so they have none: the runtime binds
-		// them by name through IDispatch.
+		// The DispIds of these properties are not known here, so they carry none: the runtime
+		// binds them by name through IDispatch.
 		string Data
 		{
 			[return: MarshalAs(UnmanagedType.BStr)]
