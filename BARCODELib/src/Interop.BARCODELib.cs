@@ -4,11 +4,10 @@ namespace BARCODELib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The control raises these events through IDispatch (InterfaceType 2 is InterfaceIsIDispatch),
-    /// so the calls are routed by the DispId values and not by method order. Changing a DispId
-    /// stops that event from arriving.
+    /// The control raises these events through IDispatch, so the calls are routed by the DispId
+    /// values and not by method order. Changing a DispId stops that event from arriving.
     /// </summary>
-    [ComImport, Guid("2EA98E82-8A5D-11D0-AEF4-444553540000"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("2EA98E82-8A5D-11D0-AEF4-444553540000"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DBarcodeEvents
     {
         /// <summary>
