@@ -32,17 +32,10 @@ namespace BARCODELib
 		//--------------------------------------------------------
 		private void Init()
 		{
-			// Guid(byte[]) needs exactly 16 bytes. They name the outgoing interface that
-			// FindConnectionPoint looks up.
-			byte[] guid = new byte[]
-			{ 0x82, 0x8E, 0xA9, 0x2E, 0x5D, 0x8A, 0xD0, 0x11, 0xAE, 0xF4,
-				0x44, 0x45, 0x53, 0x54, 0x00, 0x00 };
-
-			Guid theGuid = new Guid(guid);
-			IConnectionPoint theConnectionPoint = null;
+			// The Guid names the outgoing interface that FindConnectionPoint looks up.
+			Guid theGuid = typeof(_DBarcodeEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(
-				ref theGuid, out theConnectionPoint);
-			m_ConnectionPoint = theConnectionPoint;
+				ref theGuid, out m_ConnectionPoint);
 			// A fresh list comes with each lookup, so no sink carries over from before the last
 			// remove.
 			m_aEventSinkHelpers = new ArrayList();
@@ -64,11 +57,9 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
-				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				// The cookie must be kept; it is the only way to Unadvise this sink later.
-				eventSinkHelper.m_dwCookie = cookie;
+				// Insert the sink helper in the connection point. The cookie must be kept; it is
+				// the only way to Unadvise this sink later.
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				// Each handler gets its own sink and COM connection. Adding the same handler twice
 				// makes it run twice per event, and it then needs two removes.
 				eventSinkHelper.m_ClickDelegate = handler;
@@ -128,10 +119,8 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
 				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				eventSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_DblClickDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -183,10 +172,8 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
 				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				eventSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_KeyDownDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -238,10 +225,8 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
 				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				eventSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_KeyPressDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -293,10 +278,8 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
 				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				eventSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_KeyUpDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -348,10 +331,8 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
 				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				eventSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_MouseDownDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -403,10 +384,8 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
 				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				eventSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_MouseMoveDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -458,10 +437,8 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
 				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				eventSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_MouseUpDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -513,10 +490,8 @@ namespace BARCODELib
 				// Create a new sink helper.
 				_DBarcodeEvents_SinkHelper eventSinkHelper
 					= new _DBarcodeEvents_SinkHelper();
-				int cookie = 0;
 				// Insert the sink helper in the connection point.
-				m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-				eventSinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_ChangedDelegate = handler;
 				m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
