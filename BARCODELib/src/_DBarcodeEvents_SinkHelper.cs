@@ -54,11 +54,11 @@ namespace BARCODELib
 		// <T>Implementation for KeyDown.</T>
 		//------------------------------------------------------------
 		
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short KeyCode, short Shift)
 		{
-			// a is passed by ref, so a value the handler writes is passed back through the
+			// KeyCode is passed by ref, so a value the handler writes is passed back through the
 			// interface call.
-			if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref a, b);
+			if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref KeyCode, Shift);
 		}
 
 
@@ -66,10 +66,10 @@ namespace BARCODELib
 		// <T>Implementation for KeyPress.</T>
 		//------------------------------------------------------------
 		
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short KeyAscii)
 		{
-			// Same by-ref rule as KeyDown: the handler may change a.
-			if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref a);
+			// Same by-ref rule as KeyDown: the handler may change KeyAscii.
+			if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref KeyAscii);
 		}
 
 
@@ -77,9 +77,9 @@ namespace BARCODELib
 		// <T>Implementation for KeyUp.</T>
 		//------------------------------------------------------------
 		
-		public void KeyUp(ref short a, short b)
+		public void KeyUp(ref short KeyCode, short Shift)
 		{
-			if (m_KeyUpDelegate != null) m_KeyUpDelegate(ref a, b);
+			if (m_KeyUpDelegate != null) m_KeyUpDelegate(ref KeyCode, Shift);
 		}
 
 
@@ -87,9 +87,9 @@ namespace BARCODELib
 		// <T>Implementation for MouseDown.</T>
 		//------------------------------------------------------------
 		
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short Button, short Shift, int x, int y)
 		{
-			if (m_MouseDownDelegate != null) m_MouseDownDelegate(a, b, c, d);
+			if (m_MouseDownDelegate != null) m_MouseDownDelegate(Button, Shift, x, y);
 		}
 
 
@@ -97,9 +97,9 @@ namespace BARCODELib
 		// <T>Implementation for MouseMove.</T>
 		//------------------------------------------------------------
 		
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short Button, short Shift, int x, int y)
 		{
-			if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(a, b, c, d);
+			if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(Button, Shift, x, y);
 		}
 
 
@@ -107,9 +107,9 @@ namespace BARCODELib
 		// <T>Implementation for MouseUp.</T>
 		//------------------------------------------------------------
 		
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short Button, short Shift, int x, int y)
 		{
-			if (m_MouseUpDelegate != null) m_MouseUpDelegate(a, b, c, d);
+			if (m_MouseUpDelegate != null) m_MouseUpDelegate(Button, Shift, x, y);
 		}
 
 
