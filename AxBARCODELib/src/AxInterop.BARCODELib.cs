@@ -349,17 +349,20 @@ namespace AxBARCODELib {
         }
 
         public virtual void MouseDown(short button, short shift, int x, int y) 
-        {_DBarcodeEvents_MouseDownEvent e = new _DBarcodeEvents_MouseDownEvent(button, shift, x, y);
+        {
+            _DBarcodeEvents_MouseDownEvent e = new _DBarcodeEvents_MouseDownEvent(button, shift, x, y);
             parent.RaiseOnMouseDownEvent(parent, e);
         }
 
         public virtual void MouseMove(short button, short shift, int x, int y) 
-        {_DBarcodeEvents_MouseMoveEvent e = new _DBarcodeEvents_MouseMoveEvent(button, shift, x, y);
+        {
+            _DBarcodeEvents_MouseMoveEvent e = new _DBarcodeEvents_MouseMoveEvent(button, shift, x, y);
             parent.RaiseOnMouseMoveEvent(parent, e);
         }
 
         public virtual void MouseUp(short button, short shift, int x, int y) 
-        {_DBarcodeEvents_MouseUpEvent e = new _DBarcodeEvents_MouseUpEvent(button, shift, x, y);
+        {
+            _DBarcodeEvents_MouseUpEvent e = new _DBarcodeEvents_MouseUpEvent(button, shift, x, y);
             parent.RaiseOnMouseUpEvent(parent, e);
         }
 
