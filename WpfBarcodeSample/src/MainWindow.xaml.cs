@@ -58,10 +58,6 @@ namespace WpfBarcodeSample
 
         };
 
-        /// <summary>
-        /// The XAML also names a Window_Loaded handler, so that method must exist in this class for
-        /// the window to build.
-        /// </summary>
         public MainWindow()
         {
             // Must run first so that wh exists before the control is placed in it.
